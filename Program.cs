@@ -15,7 +15,7 @@ reservoir.AddComponent<Animator>();
 var water = reservoir.AddComponent<DORTALIX_WaterLevel>();
 water.speed = float.Parse(args[0]);
 water.WaterParent = new GameObject();
-water.LM_SwitchPanel = args.Length > 2 ? new GameObject() : null;
+water.LM_SwitchPanel = new GameObject { activeInHierarchy = args.Length > 2 };
 water.doorAnim = doorAnim;
 water.doorTrigger = door;
 

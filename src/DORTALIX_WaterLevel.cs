@@ -35,7 +35,7 @@ public class DORTALIX_WaterLevel : MonoBehaviour
 
     void Triggers()
     {
-        if(LM_SwitchPanel == isActiveAndEnabled)
+        if(LM_SwitchPanel.activeInHierarchy)
         {
             Destroy(WaterParent);
             SCRAPS_MessageSystem.instance.NewMessage("Scrapper", "I've stopped the toxic water from filling the Reservoir!", SCRAPS_MessageSystem.msgType.standard);

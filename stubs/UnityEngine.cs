@@ -9,13 +9,13 @@ namespace UnityEngine;
 public class Object
 {
     public static void Destroy(Object obj) => Console.WriteLine("destroyed");
-    public static implicit operator bool(Object obj) => obj is not null;
 }
 
 public class GameObject : Object
 {
     public List<Component> components = new();
-    public void SetActive(bool value) => Console.WriteLine("active " + value);
+    public bool activeInHierarchy = true;
+    public void SetActive(bool value) => Console.WriteLine("active " + (activeInHierarchy = value));
 
     public T AddComponent<T>() where T : Component, new()
     {
@@ -37,7 +37,6 @@ public class Component : Object
 {
     public GameObject gameObject;
     public string tag;
-    public bool isActiveAndEnabled = true;
     public T GetComponent<T>() => gameObject.components.OfType<T>().FirstOrDefault();
 }
 
